@@ -13,24 +13,23 @@ namespace Discrete_Structure_Project
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            // This form is hidden before the modal dialog opens. Nothing here shows it again after
-            // Form3 closes.
+            // This form is hidden while the modal dialog is open and shown again when Form3 closes.
             this.Hide();
             Form3 form3 = new Form3();
             form3.ShowDialog();
+            this.Show();
         }
 
         private void unionbtn_Click(object sender, EventArgs e)
         {
-            // Pieces are not trimmed. "1, 2" yields "1" and " 2", which never match "2" typed
-            // without a space. Comparison is ordinal and case-sensitive.
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            // Pieces are trimmed and blank ones dropped, so "1, 2" matches "1,2". Comparison is
+            // ordinal and case-sensitive.
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
             
-            // Split never returns an empty array, so the zero checks never fire. An empty box
-            // gives one element, the empty string, and passes. The limit is on raw pieces,
-            // duplicates included, so "1,1" counts as two.
+            // An empty box has no pieces once blank ones are dropped, so the zero checks catch it.
+            // The limit is on pieces, duplicates included, so "1,1" counts as two.
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
                 MessageBox.Show("Elements should not exceed 20. Please check.");
@@ -40,18 +39,16 @@ namespace Discrete_Structure_Project
                 // Union drops duplicates and keeps the order of first appearance. A={1,2},
                 // B={2,3}, C={3,4} gives 1,2,3,4.
                 var commonElements = from set in A.Union(B).Union(C).ToArray() select set;
-                // The body runs once per element and writes the same text each time. When the set
-                // is empty it never runs, so the result box keeps its previous text.
-                foreach (var set in commonElements)
+                // The text is written whatever the count, so an empty set shows {}.
                 {result.Text = "AUBUC = {" + String.Join(",", commonElements) + "}";}
             }
         }
 
         private void intersbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -62,15 +59,13 @@ namespace Discrete_Structure_Project
                 // Intersect yields distinct items of A, in A's order, that also occur in B and
                 // then in C.
                 var commonElements = from set in A.Intersect(B).Intersect(C).ToArray() select set;
-                foreach (var set in commonElements)
                 {result.Text = "A⋂B⋂C = {" + String.Join(",", commonElements) + "}";}
             }
 
         }
 
         /// <summary>
-        /// Clearing the result as well keeps an old answer from sitting next to new inputs. This
-        /// matters because an empty result leaves the box untouched.
+        /// Clearing the result as well keeps an old answer from sitting next to new inputs.
         /// </summary>
         private void clearbtn_Click(object sender, EventArgs e)
         {
@@ -82,9 +77,9 @@ namespace Discrete_Structure_Project
 
         private void difAbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -94,7 +89,6 @@ namespace Discrete_Structure_Project
             {
                 // Except also drops duplicates within A. A={1,1,2}, B={2} gives {1}.
                 var difference = A.Except(B);
-                foreach (var elements in difference)
                 {result.Text = "A-B = {" + String.Join(",", difference) + "}";}
             }
 
@@ -102,9 +96,9 @@ namespace Discrete_Structure_Project
 
         private void difBbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -113,7 +107,6 @@ namespace Discrete_Structure_Project
             else
             {
                 var difference = B.Except(A);
-                foreach (var set in difference)
                 {result.Text = "B-A = {" + String.Join(",", difference) + "}";}
             }
             
@@ -121,9 +114,9 @@ namespace Discrete_Structure_Project
 
         private void difBCbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -132,7 +125,6 @@ namespace Discrete_Structure_Project
             else
             {
                 var difference = B.Except(C);
-                foreach (var set in difference)
                 {result.Text = "B-C = {" + String.Join(",", difference) + "}";}
             }
 
@@ -140,9 +132,9 @@ namespace Discrete_Structure_Project
 
         private void difCBbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -151,16 +143,15 @@ namespace Discrete_Structure_Project
             else
             {
                 var difference = C.Except(B);
-                foreach (var set in difference)
                 {result.Text = "C-B = {" + String.Join(",", difference) + "}";}
             }
         }
 
         private void difACbt_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -169,16 +160,15 @@ namespace Discrete_Structure_Project
             else
             {
                 var difference = A.Except(C);
-                foreach (var set in difference)
                 {result.Text = "A-C = {" + String.Join(",", difference) + "}";}
             }
         }
 
         private void difCAbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -187,16 +177,15 @@ namespace Discrete_Structure_Project
             else
             {
                 var difference = C.Except(A);
-                foreach (var set in difference)
                 {result.Text = "C-A = {" + String.Join(",", difference) + "}";}
             }
         }
 
         private void Acbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -207,7 +196,6 @@ namespace Discrete_Structure_Project
                 // The complement is taken against B∪C rather than a declared universe. A={1},
                 // B={1,2}, C={3} gives {2,3}.
                 var complement = B.Union(C).Except(A);
-                foreach (var elements in complement)
                 {result.Text = "Ac = {" + String.Join(",", complement) + "}";}
             }
 
@@ -215,9 +203,9 @@ namespace Discrete_Structure_Project
 
         private void Bcbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -228,16 +216,15 @@ namespace Discrete_Structure_Project
                 // The complement of B is taken against A∪C. An element only in B never appears
                 // here.
                 var complement = A.Union(C).Except(B);
-                foreach (var elements in complement)
                 {result.Text = "Bc = {" + String.Join(",", complement) + "}";}
             }
         }
 
         private void Ccbtn_Click(object sender, EventArgs e)
         {
-            String[] A = setAtext.Text.Split(',');
-            String[] B = setBtxt.Text.Split(',');
-            String[] C = setCtxt.Text.Split(',');
+            String[] A = setAtext.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] B = setBtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
+            String[] C = setCtxt.Text.Split(',').Select(x => x.Trim()).Where(x => x.Length > 0).ToArray();
 
             if (A.Length == 0 || A.Length >= 21 || B.Length == 0 || B.Length >= 21 || C.Length == 0 || C.Length >= 21)
             {
@@ -247,7 +234,6 @@ namespace Discrete_Structure_Project
             {
                 // The complement of C is taken against B∪A, with B's elements listed before A's.
                 var complement = B.Union(A).Except(C);
-                foreach (var elements in complement)
                 {result.Text = "Cc = {" + String.Join(",", complement) + "}";}
             }
         }

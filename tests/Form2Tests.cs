@@ -54,7 +54,10 @@ namespace Discrete_Structure_Project.Tests
         public void IntersectionKeepsWhatAllThreeShare()
         {
             using (var form = Shown())
+            {
                 Assert.Equal("A⋂B⋂C = {3}", Click(form, "1,2,3", "2,3", "3,4", "intersbtn"));
+                Assert.Equal("A⋂B⋂C = {}", Click(form, "1,2", "3", "4", "intersbtn"));
+            }
         }
 
         [Theory]
@@ -101,19 +104,26 @@ namespace Discrete_Structure_Project.Tests
                 var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
                 var dialog = CloseDialog(form, () => onClick.Invoke(picture, new object[] { System.EventArgs.Empty }));
                 Assert.IsType<Form3>(dialog);
+                Assert.True(form.Visible);
             }
         }
 
         [Fact]
-        public void MoreThanTwentyPiecesShowsTheMessageAndComputesNothing()
+        public void InputRules()
         {
             using (var form = Shown())
             {
-                string text = null;
-                var dialog = CloseDialog(form, () => text = Click(form, string.Join(",", Enumerable.Range(1, 21)), "1", "1", "unionbtn"));
-                Assert.Equal("", text);
-                Assert.Contains("Elements should not exceed 20. Please check.", dialog.GetType()
-                    .GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(dialog) as string));
+                Assert.Equal("AUBUC = {1,2,3}", Click(form, "1, 2", "2, 3", "3", "unionbtn"));
+                form.Controls["result"].Text = "";
+                // More than 20 pieces, or an empty box, shows the message and computes nothing.
+                foreach (var a in new[] { string.Join(",", Enumerable.Range(1, 21)), "" })
+                {
+                    string text = null;
+                    var dialog = CloseDialog(form, () => text = Click(form, a, "1", "1", "unionbtn"));
+                    Assert.Equal("", text);
+                    Assert.Contains("Elements should not exceed 20. Please check.", dialog.GetType()
+                        .GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Select(f => f.GetValue(dialog) as string));
+                }
             }
         }
     }
