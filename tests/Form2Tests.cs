@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Discrete_Structure_Project;
 using Xunit;
 
 namespace Discrete_Structure_Project.Tests
