@@ -17,6 +17,7 @@ namespace Discrete_Structure_Project
             this.Hide();
             Form3 form3 = new Form3();
             form3.ShowDialog();
+            form3.Dispose();
             this.Show();
         }
 
