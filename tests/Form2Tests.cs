@@ -69,7 +69,11 @@ namespace Discrete_Structure_Project.Tests
         public void EachDifferenceButtonGivesItsOwnResult(string button, string expected)
         {
             using (var form = Shown())
+            {
                 Assert.Equal(expected, Click(form, "1,2,3", "2,5", "3,6", button));
+                // An empty difference replaces the earlier answer.
+                Assert.Equal(expected.Split('{')[0] + "{}", Click(form, "1", "1", "1", button));
+            }
         }
 
         [Theory]
@@ -79,7 +83,10 @@ namespace Discrete_Structure_Project.Tests
         public void ComplementIsTakenAgainstTheOtherTwoSets(string button, string expected)
         {
             using (var form = Shown())
+            {
                 Assert.Equal(expected, Click(form, "1,4", "1,2", "3", button));
+                Assert.Equal(expected.Split('{')[0] + "{}", Click(form, "1", "1", "1", button));
+            }
         }
 
         [Fact]
