@@ -39,7 +39,7 @@ namespace Discrete_Structure_Project
             {
                 // Union drops duplicates and keeps the order of first appearance. A={1,2},
                 // B={2,3}, C={3,4} gives 1,2,3,4.
-                var commonElements = from set in A.Union(B).Union(C).ToArray() select set;
+                var commonElements = A.Union(B).Union(C);
                 // The text is written whatever the count, so an empty set shows {}.
                 {result.Text = "AUBUC = {" + String.Join(",", commonElements) + "}";}
             }
@@ -59,7 +59,7 @@ namespace Discrete_Structure_Project
             {
                 // Intersect yields distinct items of A, in A's order, that also occur in B and
                 // then in C.
-                var commonElements = from set in A.Intersect(B).Intersect(C).ToArray() select set;
+                var commonElements = A.Intersect(B).Intersect(C);
                 {result.Text = "A⋂B⋂C = {" + String.Join(",", commonElements) + "}";}
             }
 
