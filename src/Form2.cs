@@ -39,9 +39,9 @@ namespace Discrete_Structure_Project
             {
                 // Union drops duplicates and keeps the order of first appearance. A={1,2},
                 // B={2,3}, C={3,4} gives 1,2,3,4.
-                var commonElements = A.Union(B).Union(C);
+                var union = A.Union(B).Union(C);
                 // The text is written whatever the count, so an empty set shows {}.
-                {result.Text = "AUBUC = {" + String.Join(",", commonElements) + "}";}
+                {result.Text = "AUBUC = {" + String.Join(",", union) + "}";}
             }
         }
 
